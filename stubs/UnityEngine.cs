@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: one game object, and prints for what it would draw or open.
+// Stand-in for the Unity engine: one game object; it prints what it would draw or open.
 using System.Reflection;
 
 namespace UnityEngine;
