@@ -27,6 +27,12 @@ public class AVAdRenderer : MonoBehaviour {
 			
 	}
 
+	void OnDestroy (){
+		if (clickItem != null){
+			clickItem.OnClick -= Click;
+		}
+	}
+
 	void OnEnable() {
 
 		string packageName ="com.evratro.bikerush";
@@ -60,8 +66,21 @@ public class AVAdRenderer : MonoBehaviour {
 		if (advert !=null){
 			advert.AdvertPressed();
 		}else{
-			// This fallback always uses the Android store id, whatever the platform.
-			Application.OpenURL( "market://details?id=" +defaultLocationAndroid );
+			Application.OpenURL(
+#if UNITY_IPHONE
+				defaultLocationIos
+#elif UNITY_WP8
+				defaultLocationWP8
+#elif UNITY_METRO
+				defaultLocationW8
+#elif UNITY_WEBPLAYER
+				defaultLocationWeb
+#elif AMAZON
+				defaultLocationAmazon
+#else
+				"market://details?id=" +defaultLocationAndroid
+#endif
+			);
 		}
 		
 }

@@ -2,7 +2,6 @@ public class AVHouseAdManager {
 	public static AVHouseAdManager Manager = new AVHouseAdManager();
 	public List<AVHouseAd> adverts = new List<AVHouseAd>();
 
-	// Gives the slot's adverts in turn.
 	public AVHouseAd GetAdFromSlot(string slotName){
 		AVHouseAd ad = adverts.Find( a => a.slotName == slotName );
 		if (ad != null){

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: one game object; it prints what it would draw or open.
+// Stand-in for the Unity engine.
 using System.Reflection;
 
 namespace UnityEngine;

@@ -1,4 +1,4 @@
-// Stand-in for 2D Toolkit's UI item: Click is the click that the UI would send.
+// Stand-in for 2D Toolkit's UI item.
 using UnityEngine;
 
 public class tk2dUIItem : MonoBehaviour {
