@@ -54,8 +54,7 @@ public class AVAdRenderer : MonoBehaviour {
 		this.advert = advert;
 		// A null advert or image keeps whatever texture the material already had.
 		if (advert != null && advert.image != null) {
-			Texture img = advert.image as Texture;
-			renderer.material.mainTexture = img;
+			renderer.material.mainTexture = advert.image;
 		}
 	}
 	
